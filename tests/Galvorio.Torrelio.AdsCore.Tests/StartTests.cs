@@ -1,0 +1,26 @@
+using Galvorio.Torrelio.AdsCore.Example;
+
+// The stand-in JVM is one table for the whole process, and some tests read its call log.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Galvorio.Torrelio.AdsCore.Tests;
+
+public class StartTests
+{
+	[Fact]
+	public void ExampleRunsEveryJob ()
+	{
+		var output = new StringWriter ();
+		var console = Console.Out;
+		Console.SetOut (output);
+		try {
+			typeof (Host).Assembly.EntryPoint!.Invoke (null, new object [] { Array.Empty<string> () });
+		} finally {
+			Console.SetOut (console);
+		}
+		var text = output.ToString ();
+		foreach (var job in new [] { "J2", "J3", "J4", "J5", "J6", "J7", "J8", "J9" })
+			Assert.Contains ("\n" + job + " ", text);
+		Assert.EndsWith ("All jobs ran." + Environment.NewLine, text);
+	}
+}

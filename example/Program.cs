@@ -62,8 +62,9 @@ var slot = new ImpEX ("slot", "banner-top");
 var trackers = new ImpEXs (new List<ImpEX> { campaign, slot });
 var back = trackers.A ();
 Console.WriteLine ($"  ImpEXs: {string.Join (", ", back.Select (e => e.A () + "=" + e.B ()))}; the same two ImpEX back: {back [0] == campaign && back [1] == slot}");
-trackers.A (new List<ImpEX> { slot });
-Console.WriteLine ($"  ImpEXs after A (list): {string.Join (", ", trackers.A ().Select (e => e.A () + "=" + e.B ()))}");
+trackers.A (new List<ImpEX> { slot, campaign });
+back = trackers.A ();
+Console.WriteLine ($"  ImpEXs after A (list): {string.Join (", ", back.Select (e => e.A () + "=" + e.B ()))}; the same two ImpEX back: {back [0] == slot && back [1] == campaign}");
 var package = new InnerPackageInfo (AppPackage, "3.2.1");
 Console.Write ($"  InnerPackageInfo: {package.A ()} {package.B ()}");
 package.B ("3.3.0");
@@ -113,9 +114,11 @@ var layout = new AutoScaleSizeRelativeLayout (context);
 layout.SetRatio (new Java.Lang.Float (1.78f));
 Console.Write ($"  AutoScaleSizeRelativeLayout: ratio {layout.Ratio}");
 layout.SetRatio (null);
+Console.Write ($", after SetRatio (null) {layout.Ratio}");
+StandInVM.ClearCallLog ();
 layout.SetRectCornerRadius (8f);
 layout.SetUseRatioInMatchParentMode (true);
-Console.WriteLine ($", after SetRatio (null) {layout.Ratio}");
+Console.WriteLine ($"; corner radius and match-parent mode set in Java: {string.Join (", ", StandInVM.CallLog)}");
 var choices = new ChoicesView (context);
 choices.SetAdChoiceIcon ("https://cdn.example.com/adchoices.png");
 choices.A (24);
@@ -139,6 +142,7 @@ Console.WriteLine ($"  CountingScrollView: a click from Java reached OnClick {co
 
 Console.WriteLine ("\nJ8 download listener");
 var listener = new DownloadLog ();
+StandInVM.ClearCallLog ();
 var puzzle = Host.New (Kit + "inter/data/AppInfo", "(Ljava/lang/String;)V", Host.Str ("com.example.puzzle"));
 const string AppInfoSig = "L" + Kit + "inter/data/AppInfo;";
 Host.Call (listener, "onAppOpen", "(" + AppInfoSig + ")V", new JValue (puzzle));
@@ -147,6 +151,7 @@ foreach (var percent in new [] { 40, 100 })
 foreach (var status in new [] { "DOWNLOADED", "INSTALLED" })
 	Host.Call (listener, "onStatusChanged", "(L" + Kit + "download/app/AppStatus;" + AppInfoSig + ")V", new JValue (Host.Constant<AppStatus> (Kit + "download/app/AppStatus", status)), new JValue (puzzle));
 listener.Lines.ForEach (line => Console.WriteLine ("  " + line));
+Console.WriteLine ($"  Java called the listener's connectors: {string.Join (", ", StandInVM.CallLog.Where (e => e.StartsWith ("jni/DownloadLog.")).Distinct ())}");
 Console.WriteLine ($"  the same AppInfo every time: {listener.Apps.All (a => a == listener.Apps [0])}");
 
 Console.WriteLine ("\nJ9 DataKeep annotation");

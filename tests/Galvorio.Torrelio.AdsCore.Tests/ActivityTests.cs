@@ -12,7 +12,7 @@ public class ActivityTests
 	/// <summary>Reads the protected G of the kit's own activity from a managed subclass.</summary>
 	class LayoutReader : PPSRewardActivity
 	{
-		public ViewGroup? Layout { get => G; set => G = value; }
+		public ViewGroup? Layout { get => G; set => G = value!; }
 	}
 
 	[Fact]

@@ -277,23 +277,14 @@ namespace Java.Interop
 			return r == '[' ? 'L' : r;
 		}
 
-		public static unsafe object? [] Decode (string signature, JniArgumentValue* args)
-		{
-			var kinds = ParameterKinds (signature);
-			var values = new object? [kinds.Count];
-			for (int i = 0; i < kinds.Count; i++)
-				values [i] = args [i].Read (kinds [i]);
-			return values;
-		}
+		public static unsafe object? [] Decode (string signature, JniArgumentValue* args) =>
+			Decode (signature, (i, kind) => args [i].Read (kind));
 
-		public static unsafe object? [] Decode (string signature, JValue* args)
-		{
-			var kinds = ParameterKinds (signature);
-			var values = new object? [kinds.Count];
-			for (int i = 0; i < kinds.Count; i++)
-				values [i] = args [i].Read (kinds [i]);
-			return values;
-		}
+		public static unsafe object? [] Decode (string signature, JValue* args) =>
+			Decode (signature, (i, kind) => args [i].Read (kind));
+
+		static object? [] Decode (string signature, Func<int, char, object?> read) =>
+			ParameterKinds (signature).Select ((kind, i) => read (i, kind)).ToArray ();
 
 		public static object? ReadArgument (char kind, IntPtr l, int i, float f, bool z) => kind switch {
 			'L' => Resolve (l),

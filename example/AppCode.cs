@@ -53,22 +53,22 @@ namespace Galvorio.Torrelio.AdsCore.Example
 
 		static string? Package (AppInfo app) => (string?) Host.Field (app, "packageName", "Ljava/lang/String;");
 
-		public void OnAppOpen (AppInfo p0)
+		public void OnAppOpen (AppInfo appInfo)
 		{
-			Apps.Add (p0);
-			Lines.Add ($"opened {Package (p0)}");
+			Apps.Add (appInfo);
+			Lines.Add ($"opened {Package (appInfo)}");
 		}
 
-		public void OnDownloadProgress (AppInfo p0, int p1)
+		public void OnDownloadProgress (AppInfo appInfo, int progress)
 		{
-			Apps.Add (p0);
-			Lines.Add ($"{Package (p0)} at {p1}%");
+			Apps.Add (appInfo);
+			Lines.Add ($"{Package (appInfo)} at {progress}%");
 		}
 
-		public void OnStatusChanged (AppStatus p0, AppInfo p1)
+		public void OnStatusChanged (AppStatus status, AppInfo appInfo)
 		{
-			Apps.Add (p1);
-			Lines.Add ($"{Package (p1)} is {p0}");
+			Apps.Add (appInfo);
+			Lines.Add ($"{Package (appInfo)} is {status}");
 		}
 	}
 

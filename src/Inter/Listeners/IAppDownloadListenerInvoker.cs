@@ -72,21 +72,21 @@ namespace Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners
 			return cb_onAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_;
 		}
 
-		static void n_OnAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_appInfo)
 		{
 			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners.IAppDownloadListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners.IAppDownloadListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnAppOpen (p0);
+			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo appInfo = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo> (native_appInfo, JniHandleOwnership.DoNotTransfer);
+			__this.OnAppOpen (appInfo);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_;
-		public unsafe void OnAppOpen (global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo p0)
+		public unsafe void OnAppOpen (global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo appInfo)
 		{
 			if (id_onAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ == IntPtr.Zero)
 				id_onAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ = JNIEnv.GetMethodID (class_ref, "onAppOpen", "(Lcom/galvorio/ralvilin/ad/ppskit/inter/data/AppInfo;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (appInfo);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAppOpen_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_, __args);
 		}
 
@@ -99,22 +99,22 @@ namespace Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners
 			return cb_onDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I;
 		}
 
-		static void n_OnDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		static void n_OnDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I (IntPtr jnienv, IntPtr native__this, IntPtr native_appInfo, int progress)
 		{
 			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners.IAppDownloadListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners.IAppDownloadListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnDownloadProgress (p0, p1);
+			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo appInfo = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo> (native_appInfo, JniHandleOwnership.DoNotTransfer);
+			__this.OnDownloadProgress (appInfo, progress);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I;
-		public unsafe void OnDownloadProgress (global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo p0, int p1)
+		public unsafe void OnDownloadProgress (global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo appInfo, int progress)
 		{
 			if (id_onDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I == IntPtr.Zero)
 				id_onDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I = JNIEnv.GetMethodID (class_ref, "onDownloadProgress", "(Lcom/galvorio/ralvilin/ad/ppskit/inter/data/AppInfo;I)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
+			__args [0] = new JValue (appInfo);
+			__args [1] = new JValue (progress);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDownloadProgress_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_I, __args);
 		}
 
@@ -127,23 +127,23 @@ namespace Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners
 			return cb_onStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_;
 		}
 
-		static void n_OnStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_OnStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_status, IntPtr native_appInfo)
 		{
 			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners.IAppDownloadListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Listeners.IAppDownloadListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.AD.Ppskit.Download.App.AppStatus p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Download.App.AppStatus> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnStatusChanged (p0, p1);
+			global::Galvorio.Ralvilin.AD.Ppskit.Download.App.AppStatus status = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Download.App.AppStatus> (native_status, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo appInfo = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo> (native_appInfo, JniHandleOwnership.DoNotTransfer);
+			__this.OnStatusChanged (status, appInfo);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_;
-		public unsafe void OnStatusChanged (global::Galvorio.Ralvilin.AD.Ppskit.Download.App.AppStatus p0, global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo p1)
+		public unsafe void OnStatusChanged (global::Galvorio.Ralvilin.AD.Ppskit.Download.App.AppStatus status, global::Galvorio.Ralvilin.AD.Ppskit.Inter.Data.AppInfo appInfo)
 		{
 			if (id_onStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ == IntPtr.Zero)
 				id_onStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_ = JNIEnv.GetMethodID (class_ref, "onStatusChanged", "(Lcom/galvorio/ralvilin/ad/ppskit/download/app/AppStatus;Lcom/galvorio/ralvilin/ad/ppskit/inter/data/AppInfo;)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
+			__args [0] = new JValue (status);
+			__args [1] = new JValue (appInfo);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStatusChanged_Lcom_galvorio_ralvilin_ad_ppskit_download_app_AppStatus_Lcom_galvorio_ralvilin_ad_ppskit_inter_data_AppInfo_, __args);
 		}
 	}

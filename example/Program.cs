@@ -22,7 +22,7 @@ var context = Host.NewContext (AppPackage, 1080);
 
 Console.WriteLine ($"Constants: ErrorCode.ErrorCodeNoAd {ErrorCode.ErrorCodeNoAd}, PriorInstallWay.PriorInstallWayAgFull \"{PriorInstallWay.PriorInstallWayAgFull}\", VideoPlayFlag.PlayInAll \"{VideoPlayFlag.PlayInAll}\"");
 
-Console.WriteLine ("\nJ3 API beans");
+Console.WriteLine ("\nAPI beans");
 var image = new ApiImageInfo ();
 image.A ("https://cdn.example.com/banner.png");
 image.A (720);
@@ -35,7 +35,7 @@ install.A (PriorInstallWay.PriorInstallWayAgFull);
 install.B (PriorInstallWay.PriorInstallWayHsf);
 Console.WriteLine ($"  ApiInstallConfig: creative install way {install.A ()}, button install way {install.B ()}");
 
-Console.WriteLine ("\nJ4 API to internal beans");
+Console.WriteLine ("\nAPI to internal beans");
 var imageOut = ApiDataConverter.A (image);
 Console.WriteLine ($"  {JNIEnv.GetClassNameFromInstance (imageOut.Handle)} as {imageOut.GetType ().Name}: url {Host.Field (imageOut, "url", "Ljava/lang/String;")}, height {Host.Field (imageOut, "height", "I")}, width {Host.Field (imageOut, "width", "I")}, sha256 {Host.Field (imageOut, "sha256", "Ljava/lang/String;")}, check flag {Host.Field (imageOut, "checkSha256Flag", "I")}");
 var installOut = ApiDataConverter.A (install);
@@ -44,7 +44,7 @@ foreach (Java.Lang.Object converted in new Java.Lang.Object [] { ApiDataConverte
 	Console.WriteLine ($"  {JNIEnv.GetClassNameFromInstance (converted.Handle)} as {converted.GetType ().Name}");
 Console.WriteLine ($"  null in gives {(ApiDataConverter.A ((ApiImageInfo?) null) is null ? "null" : "an object")} out");
 
-Console.WriteLine ("\nJ5 internal beans");
+Console.WriteLine ("\nInternal beans");
 var cache = new CacheContentStatus ();
 cache.A ("content-42");
 cache.A (new Java.Lang.Integer (2));
@@ -81,14 +81,14 @@ permission.A ("Camera");
 permission.B ("Take pictures and record video");
 Console.WriteLine ($"  Permission: {permission.A ()}, {permission.B ()}");
 
-Console.WriteLine ("\nJ2 Java class to wrapper type");
+Console.WriteLine ("\nJava class to wrapper type");
 Console.WriteLine ($"  a converter result arrives as {imageOut.GetType ().FullName}");
 var madeInJava = Java.Lang.Object.GetObject<Java.Lang.Object> (Host.New (Kit + "beans/metadata/ImpEX", "(Ljava/lang/String;Ljava/lang/String;)V", Host.Str ("k"), Host.Str ("v")), JniHandleOwnership.TransferLocalRef)!;
 Console.WriteLine ($"  a Java ImpEX asked for as Java.Lang.Object arrives as {madeInJava.GetType ().FullName}");
 var unmapped = Host.Make<Java.Lang.Object> ("android/content/Intent", "()V");
 Console.WriteLine ($"  a Java {JNIEnv.GetClassNameFromInstance (unmapped.Handle)} (no entry) arrives as {unmapped.GetType ().FullName}");
 
-Console.WriteLine ("\nJ6 kit activities");
+Console.WriteLine ("\nKit activities");
 var reward = Host.Start<PPSRewardActivity> (Host.NewIntent ());
 var rewardLayout = (Java.Lang.Object?) Host.Field (reward, "g", "Landroid/view/ViewGroup;");
 Console.WriteLine ($"  PPSRewardActivity: onCreate laid out a {JNIEnv.GetClassNameFromInstance (rewardLayout!.Handle)}, b () is \"{Host.CallString (reward, "b")}\"");
@@ -109,7 +109,7 @@ Console.Write ($"  PPSFullScreenNotifyActivity: orientation {Host.Field (notify,
 notify.C ();
 Console.WriteLine ($"; after C () finishing {notify.IsFinishing}");
 
-Console.WriteLine ("\nJ7 kit views");
+Console.WriteLine ("\nKit views");
 var layout = new AutoScaleSizeRelativeLayout (context);
 layout.SetRatio (new Java.Lang.Float (1.78f));
 Console.Write ($"  AutoScaleSizeRelativeLayout: ratio {layout.Ratio}");
@@ -140,7 +140,7 @@ var counting = new CountingScrollView (context);
 Host.Call (counting, "onClick", "(Landroid/view/View;)V", new JValue (cards [1]));
 Console.WriteLine ($"  CountingScrollView: a click from Java reached OnClick {counting.Clicks} time(s) and scrolled to {Host.Field (counting, "scrollX", "I")}");
 
-Console.WriteLine ("\nJ8 download listener");
+Console.WriteLine ("\nDownload listener");
 var listener = new DownloadLog ();
 StandInVM.ClearCallLog ();
 var puzzle = Host.New (Kit + "inter/data/AppInfo", "(Ljava/lang/String;)V", Host.Str ("com.example.puzzle"));
@@ -154,7 +154,7 @@ listener.Lines.ForEach (line => Console.WriteLine ("  " + line));
 Console.WriteLine ($"  Java called the listener's connectors: {string.Join (", ", StandInVM.CallLog.Where (e => e.StartsWith ("jni/DownloadLog.")).Distinct ())}");
 Console.WriteLine ($"  the same AppInfo every time: {listener.Apps.All (a => a == listener.Apps [0])}");
 
-Console.WriteLine ("\nJ9 DataKeep annotation");
+Console.WriteLine ("\nDataKeep annotation");
 var marker = typeof (SavedOffer).GetProperty (nameof (SavedOffer.Url))!.GetCustomAttribute<DataKeepAttribute> ();
 Console.WriteLine ($"  [DataKeep] on SavedOffer.Url stands for {typeof (DataKeepAttribute).GetCustomAttribute<AnnotationAttribute> ()!.JavaName}: {marker != null}");
 var getAnnotation = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getAnnotation", "(Ljava/lang/Class;)Ljava/lang/annotation/Annotation;");

@@ -19,8 +19,8 @@ public class StartTests
 			Console.SetOut (console);
 		}
 		var text = output.ToString ();
-		foreach (var job in new [] { "J2", "J3", "J4", "J5", "J6", "J7", "J8", "J9" })
-			Assert.Contains ("\n" + job + " ", text);
+		foreach (var heading in new [] { "API beans", "API to internal beans", "Internal beans", "Java class to wrapper type", "Kit activities", "Kit views", "Download listener", "DataKeep annotation" })
+			Assert.Contains ("\n" + heading + Environment.NewLine, text);
 		Assert.EndsWith ("All jobs ran." + Environment.NewLine, text);
 	}
 }

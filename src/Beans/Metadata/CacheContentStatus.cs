@@ -101,7 +101,7 @@ namespace Galvorio.Ralvilin.AD.Ppskit.Beans.Metadata
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null status reaches Java as null.
-                __args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : ((global::Java.Lang.Integer) status).Handle);
+                __args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : status.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod ("a.(Ljava/lang/Integer;)V", this, __args);
             } finally {
                 // Keeps status reachable until the call returns, so its finalizer cannot release

@@ -121,7 +121,7 @@ namespace Galvorio.Ralvilin.AD.Ppskit.Beans.Metadata
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null Pair reaches Java as null.
-                __args [0] = new JniArgumentValue (cellInfo == null ? IntPtr.Zero : ((global::Android.Util.Pair) cellInfo).Handle);
+                __args [0] = new JniArgumentValue (cellInfo == null ? IntPtr.Zero : cellInfo.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod ("a.(Landroid/util/Pair;)V", this, __args);
             } finally {
                 // Prevents the Pair wrapper from being finalized while Java still uses its handle.
